@@ -1,0 +1,38 @@
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using Microsoft.Practices.RecipeFramework.Properties;
+using Xunit;
+
+namespace RecipeFramework.Tests {
+    public class ResourcesTests {
+        static PropertyInfo[] Texts() {
+            return typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
+                .Where(p => p.PropertyType == typeof(string)).ToArray();
+        }
+
+        [Fact]
+        public void EveryPropertyReadsItsOwnTextFromTheSharedManager() {
+            Assert.Equal(106, Texts().Length);
+            Assert.Same(Resources.ResourceManager, Resources.ResourceManager);
+            foreach (PropertyInfo property in Texts()) {
+                string text = (string)property.GetValue(null);
+                Assert.False(string.IsNullOrEmpty(text), property.Name);
+                Assert.Equal(Resources.ResourceManager.GetString(property.Name, Resources.Culture), text);
+            }
+            Assert.Null(Resources.ResourceManager.GetString("NoSuchMessage", Resources.Culture));
+        }
+
+        [Fact]
+        public void CultureWithoutItsOwnTextsFallsBackToNeutral() {
+            try {
+                Resources.Culture = CultureInfo.GetCultureInfo("fr-FR");
+                Assert.Equal("Recipe Framework Error", Resources.ErrorHelper_Caption);
+                Assert.Equal(Resources.ResourceManager.GetString("Recipe_StartingExecution", CultureInfo.InvariantCulture),
+                    Resources.Recipe_StartingExecution);
+            } finally {
+                Resources.Culture = null;
+            }
+        }
+    }
+}
