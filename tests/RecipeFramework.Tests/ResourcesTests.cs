@@ -6,16 +6,13 @@ using Xunit;
 
 namespace RecipeFramework.Tests {
     public class ResourcesTests {
-        static PropertyInfo[] Texts() {
-            return typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
-                .Where(p => p.PropertyType == typeof(string)).ToArray();
-        }
-
         [Fact]
         public void EveryPropertyReadsItsOwnTextFromTheSharedManager() {
-            Assert.Equal(106, Texts().Length);
+            PropertyInfo[] texts = typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
+                .Where(p => p.PropertyType == typeof(string)).ToArray();
+            Assert.Equal(106, texts.Length);
             Assert.Same(Resources.ResourceManager, Resources.ResourceManager);
-            foreach (PropertyInfo property in Texts()) {
+            foreach (PropertyInfo property in texts) {
                 string text = (string)property.GetValue(null);
                 Assert.False(string.IsNullOrEmpty(text), property.Name);
                 Assert.Equal(Resources.ResourceManager.GetString(property.Name, Resources.Culture), text);
